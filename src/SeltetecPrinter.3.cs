@@ -584,12 +584,6 @@ namespace Com.Seltetec.Printer {
 		}
 
 		/// <summary>
-		/// This static field holds the cached callback delegate for setPrintColor. It is created
-		/// lazily by the handler below.
-		/// </summary>
-		static global::System.Delegate? cb_setPrintColor_I;
-
-		/// <summary>
 		/// This handler is created on first request and reused, which keeps the delegate rooted for
 		/// as long as Java may call it.
 		/// </summary>
@@ -608,6 +602,20 @@ namespace Com.Seltetec.Printer {
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Printer.SeltetecPrinter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetPrintColor (p0);
+		}
+
+		[global::Android.Runtime.Register ("setPrintColor", "(I)V", "GetSetPrintColor_IHandler")]
+		public virtual unsafe void SetPrintColor (int p0)
+		{
+			if (id_setPrintColor_I == IntPtr.Zero)
+				id_setPrintColor_I = JNIEnv.GetMethodID (class_ref, "setPrintColor", "(I)V");
+
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (((object) this).GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPrintColor_I, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPrintColor", "(I)V"), __args);
 		}
 	}
 }

@@ -621,6 +621,51 @@ namespace Com.Seltetec.Printer
         /// </summary>
         internal static IntPtr java_class_handle;
         private static IntPtr id_ctor_Landroid_content_Context_Landroid_os_Handler_Landroid_os_Looper_;
+
+        internal static IntPtr class_ref
+        {
+            get { return JNIEnv.FindClass("com/seltetec/printer/SeltetecPrinter", ref java_class_handle); }
+        }
+
+        protected override IntPtr ThresholdClass
+        {
+            get { return class_ref; }
+        }
+
+        protected override Type ThresholdType
+        {
+            get { return typeof(SeltetecPrinter); }
+        }
+
+        protected SeltetecPrinter(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        [Register(".ctor", "(Landroid/content/Context;Landroid/os/Handler;Landroid/os/Looper;)V", "")]
+        public unsafe SeltetecPrinter(Android.Content.Context p0, Android.OS.Handler p1, Android.OS.Looper p2) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (Handle != IntPtr.Zero)
+                return;
+
+            JValue* __args = stackalloc JValue[3];
+            __args[0] = new JValue(p0);
+            __args[1] = new JValue(p1);
+            __args[2] = new JValue(p2);
+            if (GetType() != typeof(SeltetecPrinter))
+            {
+                SetHandle(JNIEnv.StartCreateInstance(GetType(), "(Landroid/content/Context;Landroid/os/Handler;Landroid/os/Looper;)V", __args), JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance(Handle, "(Landroid/content/Context;Landroid/os/Handler;Landroid/os/Looper;)V", __args);
+                return;
+            }
+
+            if (id_ctor_Landroid_content_Context_Landroid_os_Handler_Landroid_os_Looper_ == IntPtr.Zero)
+                id_ctor_Landroid_content_Context_Landroid_os_Handler_Landroid_os_Looper_ = JNIEnv.GetMethodID(class_ref, "<init>", "(Landroid/content/Context;Landroid/os/Handler;Landroid/os/Looper;)V");
+            SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_Landroid_content_Context_Landroid_os_Handler_Landroid_os_Looper_, __args), JniHandleOwnership.TransferLocalRef);
+            JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_os_Handler_Landroid_os_Looper_, __args);
+            GC.KeepAlive(p0);
+            GC.KeepAlive(p1);
+            GC.KeepAlive(p2);
+        }
         /// <summary>
         /// Each cb_ field holds the delegate used when Java calls back into a managed override. It
         /// is kept in a static field so the delegate stays reachable for as long as native code may
