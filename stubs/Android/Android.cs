@@ -74,7 +74,11 @@ namespace Android.OS
         public bool SendMessage(Message msg)
         {
             msg.Target = (Handler)Peer;
-            return msg.Target.Looper.Queue.TryAdd(msg);
+            try {
+                return msg.Target.Looper.Queue.TryAdd(msg);
+            } catch (InvalidOperationException) {
+                return false; // its looper has quit, as Android's sendMessage
+            }
         }
     }
 

@@ -21,16 +21,11 @@ namespace Stubs.Library
 
         public ByteCharset(char[] lookupTable) { this.lookupTable = lookupTable; }
 
-        /// <summary>The table of a .NET code page; one that .NET lacks maps ASCII alone.</summary>
+        /// <summary>The table of a .NET single-byte code page.</summary>
         public static ByteCharset ForCodePage(int codePage)
         {
             var table = new char[256];
-            Encoding encoding;
-            try {
-                encoding = Encoding.GetEncoding(codePage, EncoderFallback.ExceptionFallback, DecoderFallback.ExceptionFallback);
-            } catch (NotSupportedException) {
-                encoding = Encoding.GetEncoding("us-ascii", EncoderFallback.ExceptionFallback, DecoderFallback.ExceptionFallback);
-            }
+            var encoding = Encoding.GetEncoding(codePage, EncoderFallback.ExceptionFallback, DecoderFallback.ExceptionFallback);
             for (int b = 0; b < 256; b++)
             {
                 try {
