@@ -27,7 +27,7 @@ namespace Stubs.Device
         static int usbDevices;
 
         readonly TcpListener listener;
-        readonly UdpClient discovery;
+        readonly Socket discovery;
         readonly MemoryStream received = new();
         readonly object gate = new();
         Stream connection;
@@ -44,9 +44,9 @@ namespace Stubs.Device
                 Attached[UsbDevice = new UsbDevice("/dev/bus/usb/001/" + Interlocked.Increment(ref usbDevices).ToString("000"), usbSerial)] = this;
             if (discoverable)
             {
-                discovery = new UdpClient();
-                discovery.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
-                discovery.Client.Bind(new IPEndPoint(IPAddress.Any, DiscoveryPort));
+                discovery = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+                discovery.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+                discovery.Bind(new IPEndPoint(IPAddress.Any, DiscoveryPort));
                 new Thread(AnswerDiscovery) { IsBackground = true }.Start();
             }
             new Thread(Accept) { IsBackground = true }.Start();
@@ -102,7 +102,7 @@ namespace Stubs.Device
                         connection = stream;
                     new Thread(() => Serve(stream)) { IsBackground = true }.Start();
                 }
-            } catch (Exception e) when (e is SocketException || e is ObjectDisposedException) {
+            } catch (Exception e) when (e is SocketException || e is ObjectDisposedException || e is InvalidOperationException) {
             }
         }
 
@@ -122,12 +122,13 @@ namespace Stubs.Device
         void AnswerDiscovery()
         {
             try {
+                var request = new byte[16];
                 while (true)
                 {
-                    var from = new IPEndPoint(IPAddress.Any, 0);
-                    var request = discovery.Receive(ref from);
-                    if (request.SequenceEqual(DiscoveryRequest))
-                        discovery.Send(DiscoveryAnswer(Port), 4, from);
+                    EndPoint from = new IPEndPoint(IPAddress.Any, 0);
+                    int length = discovery.ReceiveFrom(request, ref from);
+                    if (request.AsSpan(0, length).SequenceEqual(DiscoveryRequest))
+                        discovery.SendTo(DiscoveryAnswer(Port), from);
                 }
             } catch (Exception e) when (e is SocketException || e is ObjectDisposedException) {
             }

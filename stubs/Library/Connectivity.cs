@@ -392,11 +392,13 @@ namespace Stubs.Library
 
         public override void Run()
         {
-            var receiver = new DatagramSocketThread(new UdpClient(new IPEndPoint(IPAddress.Any, 0)) { EnableBroadcast = true });
+            var socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp) { EnableBroadcast = true };
+            socket.Bind(new IPEndPoint(IPAddress.Any, 0));
+            var receiver = new DatagramSocketThread(socket);
             receiver.Start();
-            receiver.Socket.Send(PrinterDevice.DiscoveryRequest, PrinterDevice.DiscoveryRequest.Length, LoopbackBroadcast);
+            socket.SendTo(PrinterDevice.DiscoveryRequest, LoopbackBroadcast);
             System.Threading.Thread.Sleep(timeout);
-            receiver.Socket.Dispose();
+            socket.Dispose();
             receiver.Join();
             handler.ObtainMessage(MESSAGE_NETWORK_DEVICE_SET, obj: receiver.Found.Distinct().ToArray()).SendToTarget();
         }
@@ -405,20 +407,20 @@ namespace Stubs.Library
         [Register("com/seltetec/printer/connectivity/BroadcastThread$DatagramSocketThread")]
         public sealed class DatagramSocketThread : Java.Lang.Thread
         {
-            internal readonly UdpClient Socket;
+            readonly Socket socket;
             internal readonly List<string> Found = new();
 
-            internal DatagramSocketThread(UdpClient socket) { Socket = socket; }
+            internal DatagramSocketThread(Socket socket) { this.socket = socket; }
 
             public override void Run()
             {
+                var answer = new byte[16];
                 try {
                     while (true)
                     {
-                        var from = new IPEndPoint(IPAddress.Any, 0);
-                        var answer = Socket.Receive(ref from);
-                        if (answer.Length == 4 && answer[0] == 0x1F && answer[1] == 0x44)
-                            Found.Add(from.Address + ":" + (answer[2] | answer[3] << 8));
+                        EndPoint from = new IPEndPoint(IPAddress.Any, 0);
+                        if (socket.ReceiveFrom(answer, ref from) == 4 && answer[0] == 0x1F && answer[1] == 0x44)
+                            Found.Add(((IPEndPoint)from).Address + ":" + (answer[2] | answer[3] << 8));
                     }
                 } catch (Exception e) when (e is SocketException || e is ObjectDisposedException) {
                 }
