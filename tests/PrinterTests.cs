@@ -130,9 +130,11 @@ public class PrinterTests : IDisposable
         var gray = Bitmap.CreateBitmap(Enumerable.Repeat(unchecked((int)0xFF808080), 64).ToArray(), 8, 8, Bitmap.Config.Argb8888);
         printer.PrintBitmap(gray, BitmapWidthNone, AlignmentLeft, 50, false, false, false);
         printer.PrintBitmap(gray, BitmapWidthNone, AlignmentLeft, 50, true, false, false);
-        Assert.True(device.WaitFor(_ => device.Images.Count == 7));
+        printer.PrintBitmap(gray, BitmapWidthNone, AlignmentLeft, 60, false, false, false);
+        Assert.True(device.WaitFor(_ => device.Images.Count == 8));
         Assert.All(device.Images[5].data, b => Assert.Equal(0, b));
         Assert.InRange(device.Images[6].data.Sum(b => System.Numerics.BitOperations.PopCount(b)), 24, 40);
+        Assert.All(device.Images[7].data, b => Assert.Equal(0xFF, b));
 
         printer.PrintDotMatrixBitmap(Image(8, 1, (x, y) => x < 4), BitmapWidthNone, AlignmentLeft, 50, false);
         printer.PrintDotMatrixBitmap(TempFile(Bmp(8, 1, (x, y) => x < 4)), BitmapWidthNone, AlignmentLeft, 50, false);

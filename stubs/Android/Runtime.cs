@@ -160,8 +160,8 @@ namespace Android.Runtime
         public static IntPtr CallObjectMethod(IntPtr self, IntPtr methodId) => NewRef(Invoke(self, methodId, null));
         public static IntPtr CallObjectMethod(IntPtr self, IntPtr methodId, JValue* args) => NewRef(Invoke(self, methodId, args));
 
-        // The stand-in library's classes override none of the bound methods, so a non-virtual call
-        // reaches the same method as a virtual one.
+        // No stand-in class overrides a method of the class that a non-virtual call names, so a
+        // non-virtual call reaches the same method as a virtual one.
         public static void CallNonvirtualVoidMethod(IntPtr self, IntPtr jclass, IntPtr methodId) => Invoke(self, methodId, null);
         public static void CallNonvirtualVoidMethod(IntPtr self, IntPtr jclass, IntPtr methodId, JValue* args) => Invoke(self, methodId, args);
         public static bool CallNonvirtualBooleanMethod(IntPtr self, IntPtr jclass, IntPtr methodId, JValue* args) => (bool)Invoke(self, methodId, args);

@@ -108,8 +108,8 @@ namespace Stubs.Device
 
         void Serve(Stream stream)
         {
-            var reader = new CommandReader(new BufferedStream(stream), this);
             try {
+                var reader = new CommandReader(new BufferedStream(stream), this);
                 while (true)
                     Execute(reader);
             } catch (Exception e) when (e is IOException || e is ObjectDisposedException || e is EndOfStreamException) {
