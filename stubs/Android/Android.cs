@@ -108,7 +108,6 @@ namespace Android.OS
         public byte[] GetByteArray(string key) => values.GetValueOrDefault(key) as byte[];
         public void PutIntArray(string key, int[] value) => values[key] = value;
         public int[] GetIntArray(string key) => values.GetValueOrDefault(key) as int[];
-        public bool ContainsKey(string key) => values.ContainsKey(key);
     }
 }
 

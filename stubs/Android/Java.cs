@@ -80,8 +80,6 @@ namespace Java.Lang
             self.thread.Start();
         }
 
-        public bool IsAlive => ((Thread)Peer).thread?.IsAlive == true;
-
         public void Join() => ((Thread)Peer).thread?.Join();
     }
 
@@ -179,19 +177,15 @@ namespace Java.Nio.Charset
 
         readonly int kind;
         public static readonly CoderResult Underflow = new CoderResult(0, 0);
-        public static readonly CoderResult Overflow = new CoderResult(1, 0);
         public static CoderResult UnmappableForLength(int length) => new CoderResult(2, length);
 
         public int Length { get; }
-        public bool IsUnderflow => kind == 0;
-        public bool IsOverflow => kind == 1;
         public bool IsUnmappable => kind == 2;
     }
 
     public class UnmappableCharacterException : Exception
     {
-        public UnmappableCharacterException(int inputLength) : base("Input length = " + inputLength) { InputLength = inputLength; }
-        public int InputLength { get; }
+        public UnmappableCharacterException(int inputLength) : base("Input length = " + inputLength) { }
     }
 
     [Register("java/nio/charset/CharsetDecoder")]

@@ -41,12 +41,10 @@ namespace Android.Runtime
     {
         [FieldOffset(0)] bool z;
         [FieldOffset(0)] int i;
-        [FieldOffset(0)] long j;
         [FieldOffset(0)] IntPtr l;
 
         public JValue(bool value) : this() { z = value; }
         public JValue(int value) : this() { i = value; }
-        public JValue(long value) : this() { j = value; }
         public JValue(IntPtr value) : this() { l = value; }
         public JValue(Java.Lang.Object value) : this() { l = value == null ? IntPtr.Zero : value.Handle; }
 
@@ -54,7 +52,6 @@ namespace Android.Runtime
         {
             if (type == typeof(bool)) return z;
             if (type == typeof(int)) return i;
-            if (type == typeof(long)) return j;
             return JNIEnv.Resolve(l);
         }
     }

@@ -118,8 +118,6 @@ namespace Stubs.Device
             return new byte[] { 0 }.Concat(response).ToArray();
         }
 
-        static byte[] Decompress(byte[] pairs) => Library.RunLengthEncoding.Decode(pairs);
-
         void Execute(CommandReader r)
         {
             byte b = r.Byte();
@@ -269,7 +267,7 @@ namespace Stubs.Device
                 break;
             case 0x76:
                 int bytesPerRow = r.Word(), rows = r.Word();
-                Images.Add((bytesPerRow, rows, Decompress(r.Bytes(r.Word() | r.Word() << 16))));
+                Images.Add((bytesPerRow, rows, Library.RunLengthEncoding.Decode(r.Bytes(r.Word() | r.Word() << 16))));
                 break;
             }
         }

@@ -1,6 +1,7 @@
 // Stand-in for the Java printer library's com.seltetec.printer.charset.ByteCharset, written from the
 // binding's calls: a single-byte charset over a 256-char lookup table, NONE marking a byte with no char.
 using System;
+using System.Linq;
 using System.Text;
 using Android.Runtime;
 using Java.Nio;
@@ -38,17 +39,11 @@ namespace Stubs.Library
             return new ByteCharset(table);
         }
 
+        /// <summary>The byte that the table maps to c, or -1 where it has none.</summary>
+        int ByteOf(char c) => c == NONE ? -1 : Array.IndexOf(lookupTable, c);
+
         /// <summary>The text in this charset, '?' for each char that the table lacks.</summary>
-        public byte[] GetBytes(string text)
-        {
-            var bytes = new byte[text.Length];
-            for (int i = 0; i < text.Length; i++)
-            {
-                int b = text[i] == NONE ? -1 : Array.IndexOf(lookupTable, text[i]);
-                bytes[i] = b < 0 ? (byte)'?' : (byte)b;
-            }
-            return bytes;
-        }
+        public byte[] GetBytes(string text) => text.Select(c => ByteOf(c) is int b && b >= 0 ? (byte)b : (byte)'?').ToArray();
 
         [Register("contains", "(Ljava/nio/charset/Charset;)Z", "")]
         public override bool Contains(Charset cs) => cs is ByteCharset other
@@ -97,7 +92,7 @@ namespace Stubs.Library
                 while (src.HasRemaining)
                 {
                     var c = src.Get();
-                    int b = c == NONE ? -1 : Array.IndexOf(charset.lookupTable, c);
+                    int b = charset.ByteOf(c);
                     if (b < 0)
                     {
                         src.Position(src.Position() - 1);
