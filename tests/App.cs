@@ -54,13 +54,19 @@ sealed class App : Handler, System.IDisposable
     /// <summary>The next state change's STATE_*.</summary>
     public int NextState() => Next(SeltetecPrinter.MessageStateChange).Arg1;
 
+    /// <summary>The next state changes are STATE_CONNECTING, then STATE_CONNECTED.</summary>
+    public void ExpectConnected()
+    {
+        Assert.Equal(SeltetecPrinter.StateConnecting, NextState());
+        Assert.Equal(SeltetecPrinter.StateConnected, NextState());
+    }
+
     /// <summary>A printer connected over the network to a new device stand-in.</summary>
     public SeltetecPrinter Connect(PrinterDevice device)
     {
         var printer = new SeltetecPrinter(Android.App.Application.Context, this, Looper);
         printer.Connect("127.0.0.1", device.Port, 2000);
-        Assert.Equal(SeltetecPrinter.StateConnecting, NextState());
-        Assert.Equal(SeltetecPrinter.StateConnected, NextState());
+        ExpectConnected();
         return printer;
     }
 

@@ -20,8 +20,7 @@ public class ConnectivityTests
         var manager = Manager(app);
 
         manager.Connect("127.0.0.1", device.Port, 2000);
-        Assert.Equal(StateConnecting, app.NextState());
-        Assert.Equal(StateConnected, app.NextState());
+        app.ExpectConnected();
         Assert.Equal("127.0.0.1:" + device.Port, app.Next(MessageDeviceName).Data.GetString(KeyStringDeviceName));
 
         manager.Write(new byte[] { 0x1B, 0x40, 0x41 });
@@ -57,8 +56,7 @@ public class ConnectivityTests
 
         using var device = new PrinterDevice();
         manager.Connect("127.0.0.1", device.Port, 2000);
-        Assert.Equal(StateConnecting, app.NextState());
-        Assert.Equal(StateConnected, app.NextState());
+        app.ExpectConnected();
         device.DropConnection();
         Assert.Equal("Device connection was lost", app.Next(MessageToast).Data.GetString(KeyStringToast));
         Assert.Equal(StateNone, app.NextState());
@@ -74,8 +72,7 @@ public class ConnectivityTests
         manager.FindBluetoothPrinters();
         Assert.Contains("00:01:90:AA:BB:CC", (string[])app.Next(MessageBluetoothDeviceSet).Obj);
         manager.Connect("00:01:90:AA:BB:CC", false);
-        Assert.Equal(StateConnecting, app.NextState());
-        Assert.Equal(StateConnected, app.NextState());
+        app.ExpectConnected();
         Assert.Equal("00:01:90:AA:BB:CC", manager.MacAddress);
         manager.Write(new byte[] { 0x0A });
         Assert.True(device.WaitFor(r => r.Length == 1));
@@ -94,15 +91,12 @@ public class ConnectivityTests
         Assert.Contains("USB-0042", (string[])app.Next(MessageUsbSerialSet).Obj);
 
         manager.Connect(device.UsbDevice);
-        Assert.Equal(StateConnecting, app.NextState());
-        Assert.Equal(StateConnected, app.NextState());
+        app.ExpectConnected();
         Assert.Equal("USB-0042", manager.UsbSerial);
         manager.ConnectUsb("USB-0042");
-        Assert.Equal(StateConnecting, app.NextState());
-        Assert.Equal(StateConnected, app.NextState());
+        app.ExpectConnected();
         manager.Connect();
-        Assert.Equal(StateConnecting, app.NextState());
-        Assert.Equal(StateConnected, app.NextState());
+        app.ExpectConnected();
         Assert.True(device.WaitFor(_ => device.Connected));
     }
 
@@ -139,12 +133,10 @@ public class ConnectivityTests
         Assert.Equal(StateNone, app.NextState());
 
         printer.Connect("00:01:90:00:00:01");
-        Assert.Equal(StateConnecting, app.NextState());
-        Assert.Equal(StateConnected, app.NextState());
+        app.ExpectConnected();
         Assert.Equal("00:01:90:00:00:01", printer.MacAddress);
         printer.ConnectUsb("USB-7");
-        Assert.Equal(StateConnecting, app.NextState());
-        Assert.Equal(StateConnected, app.NextState());
+        app.ExpectConnected();
         Assert.Equal("USB-7", printer.UsbSerial);
 
         printer.FindBluetoothPrinters();
