@@ -82,8 +82,8 @@ namespace Com.Seltetec.Printer
         [global::Android.Runtime.Register("printBox", "(IIIIIZ)V", "GetPrintBox_IIIIIZHandler")]
         public unsafe virtual void PrintBox(int p0, int p1, int p2, int p3, int p4, bool p5)
         {
-            // The six arguments are five ints and a trailing boolean. This follows the documented
-            // rule above that the box's line data must already exist before the box call is made.
+            // The six arguments are five ints and a trailing boolean. The box's line data must
+            // already exist before the call, as documented above; nothing here checks it.
             if (id_printBox_IIIIIZ == IntPtr.Zero)
                 id_printBox_IIIIIZ = JNIEnv.GetMethodID (class_ref, "printBox", "(IIIIIZ)V");
             JValue* __args = stackalloc JValue [6];
