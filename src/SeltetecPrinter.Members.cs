@@ -21,10 +21,10 @@ namespace Com.Seltetec.Printer {
 			get {
 				if (id_getMacAddress == IntPtr.Zero)
 					id_getMacAddress = JNIEnv.GetMethodID (class_ref, "getMacAddress", "()Ljava/lang/String;");
-				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getMacAddress), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getMacAddress), JniHandleOwnership.TransferLocalRef);
 				else
-					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMacAddress", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMacAddress", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -46,10 +46,10 @@ namespace Com.Seltetec.Printer {
 			get {
 				if (id_getUsbSerial == IntPtr.Zero)
 					id_getUsbSerial = JNIEnv.GetMethodID (class_ref, "getUsbSerial", "()Ljava/lang/String;");
-				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getUsbSerial), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getUsbSerial), JniHandleOwnership.TransferLocalRef);
 				else
-					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUsbSerial", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUsbSerial", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -72,10 +72,10 @@ namespace Com.Seltetec.Printer {
 			if (id_connect == IntPtr.Zero)
 				id_connect = JNIEnv.GetMethodID (class_ref, "connect", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_connect);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_connect);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "connect", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "connect", "()V"));
 		}
 
 		static global::System.Delegate? GetConnect_Landroid_hardware_usb_UsbDevice_Handler ()
@@ -100,10 +100,10 @@ namespace Com.Seltetec.Printer {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_connect_Landroid_hardware_usb_UsbDevice_, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_connect_Landroid_hardware_usb_UsbDevice_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "connect", "(Landroid/hardware/usb/UsbDevice;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "connect", "(Landroid/hardware/usb/UsbDevice;)V"), __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -132,10 +132,10 @@ namespace Com.Seltetec.Printer {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_connect_Ljava_lang_String_, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_connect_Ljava_lang_String_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "connect", "(Ljava/lang/String;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "connect", "(Ljava/lang/String;)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -165,10 +165,10 @@ namespace Com.Seltetec.Printer {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_connect_Ljava_lang_String_Z, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_connect_Ljava_lang_String_Z, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "connect", "(Ljava/lang/String;Z)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "connect", "(Ljava/lang/String;Z)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -199,10 +199,10 @@ namespace Com.Seltetec.Printer {
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_connect_Ljava_lang_String_II, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_connect_Ljava_lang_String_II, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "connect", "(Ljava/lang/String;II)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "connect", "(Ljava/lang/String;II)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -231,10 +231,10 @@ namespace Com.Seltetec.Printer {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_connectUsb_Ljava_lang_String_, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_connectUsb_Ljava_lang_String_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "connectUsb", "(Ljava/lang/String;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "connectUsb", "(Ljava/lang/String;)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -259,10 +259,10 @@ namespace Com.Seltetec.Printer {
 			if (id_disconnect == IntPtr.Zero)
 				id_disconnect = JNIEnv.GetMethodID (class_ref, "disconnect", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_disconnect);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_disconnect);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "disconnect", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "disconnect", "()V"));
 		}
 
 		static global::System.Delegate? GetFindBluetoothPrintersHandler ()
@@ -284,10 +284,10 @@ namespace Com.Seltetec.Printer {
 			if (id_findBluetoothPrinters == IntPtr.Zero)
 				id_findBluetoothPrinters = JNIEnv.GetMethodID (class_ref, "findBluetoothPrinters", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_findBluetoothPrinters);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_findBluetoothPrinters);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findBluetoothPrinters", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findBluetoothPrinters", "()V"));
 		}
 
 		static global::System.Delegate? GetFindNetworkPrinters_IHandler ()
@@ -311,10 +311,10 @@ namespace Com.Seltetec.Printer {
 
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_findNetworkPrinters_I, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_findNetworkPrinters_I, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findNetworkPrinters", "(I)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findNetworkPrinters", "(I)V"), __args);
 		}
 
 		static global::System.Delegate? GetFindUsbPrintersHandler ()
@@ -336,10 +336,10 @@ namespace Com.Seltetec.Printer {
 			if (id_findUsbPrinters == IntPtr.Zero)
 				id_findUsbPrinters = JNIEnv.GetMethodID (class_ref, "findUsbPrinters", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_findUsbPrinters);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_findUsbPrinters);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findUsbPrinters", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findUsbPrinters", "()V"));
 		}
 
 		static global::System.Delegate? GetFindUsbPrintersBySerialHandler ()
@@ -361,10 +361,10 @@ namespace Com.Seltetec.Printer {
 			if (id_findUsbPrintersBySerial == IntPtr.Zero)
 				id_findUsbPrintersBySerial = JNIEnv.GetMethodID (class_ref, "findUsbPrintersBySerial", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_findUsbPrintersBySerial);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_findUsbPrintersBySerial);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findUsbPrintersBySerial", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findUsbPrintersBySerial", "()V"));
 		}
 
 		static global::System.Delegate? GetAutomateStatusBack_ZHandler ()
@@ -388,10 +388,10 @@ namespace Com.Seltetec.Printer {
 
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_automateStatusBack_Z, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_automateStatusBack_Z, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "automateStatusBack", "(Z)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "automateStatusBack", "(Z)V"), __args);
 		}
 
 		static global::System.Delegate? GetCancelMsrReaderModeHandler ()
@@ -413,10 +413,10 @@ namespace Com.Seltetec.Printer {
 			if (id_cancelMsrReaderMode == IntPtr.Zero)
 				id_cancelMsrReaderMode = JNIEnv.GetMethodID (class_ref, "cancelMsrReaderMode", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_cancelMsrReaderMode);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_cancelMsrReaderMode);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "cancelMsrReaderMode", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "cancelMsrReaderMode", "()V"));
 		}
 
 		static global::System.Delegate? GetChangeOperatingMode_IHandler ()
@@ -440,10 +440,10 @@ namespace Com.Seltetec.Printer {
 
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_changeOperatingMode_I, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_changeOperatingMode_I, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "changeOperatingMode", "(I)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "changeOperatingMode", "(I)V"), __args);
 		}
 
 		static global::System.Delegate? GetCutPaper_ZHandler ()
@@ -467,10 +467,10 @@ namespace Com.Seltetec.Printer {
 
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_cutPaper_Z, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_cutPaper_Z, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "cutPaper", "(Z)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "cutPaper", "(Z)V"), __args);
 		}
 
 		static global::System.Delegate? GetCutPaper_IZHandler ()
@@ -495,10 +495,10 @@ namespace Com.Seltetec.Printer {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_cutPaper_IZ, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_cutPaper_IZ, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "cutPaper", "(IZ)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "cutPaper", "(IZ)V"), __args);
 		}
 
 		static global::System.Delegate? GetDefineNvImage_Landroid_graphics_Bitmap_IIIHandler ()
@@ -526,10 +526,10 @@ namespace Com.Seltetec.Printer {
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_defineNvImage_Landroid_graphics_Bitmap_III, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_defineNvImage_Landroid_graphics_Bitmap_III, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "defineNvImage", "(Landroid/graphics/Bitmap;III)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "defineNvImage", "(Landroid/graphics/Bitmap;III)V"), __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -561,10 +561,10 @@ namespace Com.Seltetec.Printer {
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_defineNvImage_Ljava_lang_String_III, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_defineNvImage_Ljava_lang_String_III, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "defineNvImage", "(Ljava/lang/String;III)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "defineNvImage", "(Ljava/lang/String;III)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -595,10 +595,10 @@ namespace Com.Seltetec.Printer {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_exchangeApdu_arrayB, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_exchangeApdu_arrayB, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "exchangeApdu", "([B)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "exchangeApdu", "([B)V"), __args);
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -626,10 +626,10 @@ namespace Com.Seltetec.Printer {
 			if (id_executeAutomaticCalibration == IntPtr.Zero)
 				id_executeAutomaticCalibration = JNIEnv.GetMethodID (class_ref, "executeAutomaticCalibration", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_executeAutomaticCalibration);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_executeAutomaticCalibration);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "executeAutomaticCalibration", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "executeAutomaticCalibration", "()V"));
 		}
 
 		static global::System.Delegate? GetExecuteDirectIo_arrayBZHandler ()
@@ -658,10 +658,10 @@ namespace Com.Seltetec.Printer {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_executeDirectIo_arrayBZ, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_executeDirectIo_arrayBZ, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "executeDirectIo", "([BZ)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "executeDirectIo", "([BZ)V"), __args);
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -691,10 +691,10 @@ namespace Com.Seltetec.Printer {
 
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_formFeed_Z, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_formFeed_Z, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "formFeed", "(Z)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "formFeed", "(Z)V"), __args);
 		}
 
 		static global::System.Delegate? GetGetBatteryStatusHandler ()
@@ -716,10 +716,10 @@ namespace Com.Seltetec.Printer {
 			if (id_getBatteryStatus == IntPtr.Zero)
 				id_getBatteryStatus = JNIEnv.GetMethodID (class_ref, "getBatteryStatus", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_getBatteryStatus);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_getBatteryStatus);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBatteryStatus", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBatteryStatus", "()V"));
 		}
 
 		static global::System.Delegate? GetGetBatteryVoltageStatusHandler ()
@@ -741,10 +741,10 @@ namespace Com.Seltetec.Printer {
 			if (id_getBatteryVoltageStatus == IntPtr.Zero)
 				id_getBatteryVoltageStatus = JNIEnv.GetMethodID (class_ref, "getBatteryVoltageStatus", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_getBatteryVoltageStatus);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_getBatteryVoltageStatus);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBatteryVoltageStatus", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBatteryVoltageStatus", "()V"));
 		}
 
 		static global::System.Delegate? GetGetBsCodePageHandler ()
@@ -766,10 +766,10 @@ namespace Com.Seltetec.Printer {
 			if (id_getBsCodePage == IntPtr.Zero)
 				id_getBsCodePage = JNIEnv.GetMethodID (class_ref, "getBsCodePage", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_getBsCodePage);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_getBsCodePage);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBsCodePage", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBsCodePage", "()V"));
 		}
 
 		static global::System.Delegate? GetGetDefinedNvImageKeyCodesHandler ()
@@ -791,10 +791,10 @@ namespace Com.Seltetec.Printer {
 			if (id_getDefinedNvImageKeyCodes == IntPtr.Zero)
 				id_getDefinedNvImageKeyCodes = JNIEnv.GetMethodID (class_ref, "getDefinedNvImageKeyCodes", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_getDefinedNvImageKeyCodes);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_getDefinedNvImageKeyCodes);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDefinedNvImageKeyCodes", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDefinedNvImageKeyCodes", "()V"));
 		}
 
 		static global::System.Delegate? GetGetMonoPixels_Landroid_graphics_Bitmap_IIHandler ()
@@ -821,10 +821,10 @@ namespace Com.Seltetec.Printer {
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_getMonoPixels_Landroid_graphics_Bitmap_II, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getMonoPixels_Landroid_graphics_Bitmap_II, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMonoPixels", "(Landroid/graphics/Bitmap;II)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMonoPixels", "(Landroid/graphics/Bitmap;II)V"), __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -855,10 +855,10 @@ namespace Com.Seltetec.Printer {
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_getMonoPixels_Ljava_lang_String_II, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getMonoPixels_Ljava_lang_String_II, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMonoPixels", "(Ljava/lang/String;II)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMonoPixels", "(Ljava/lang/String;II)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -883,10 +883,10 @@ namespace Com.Seltetec.Printer {
 			if (id_getMsrMode == IntPtr.Zero)
 				id_getMsrMode = JNIEnv.GetMethodID (class_ref, "getMsrMode", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_getMsrMode);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_getMsrMode);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMsrMode", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMsrMode", "()V"));
 		}
 
 		static global::System.Delegate? GetGetPowerModeHandler ()
@@ -908,10 +908,10 @@ namespace Com.Seltetec.Printer {
 			if (id_getPowerMode == IntPtr.Zero)
 				id_getPowerMode = JNIEnv.GetMethodID (class_ref, "getPowerMode", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_getPowerMode);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_getPowerMode);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPowerMode", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPowerMode", "()V"));
 		}
 
 		static global::System.Delegate? GetGetPowerSavingModeHandler ()
@@ -933,10 +933,10 @@ namespace Com.Seltetec.Printer {
 			if (id_getPowerSavingMode == IntPtr.Zero)
 				id_getPowerSavingMode = JNIEnv.GetMethodID (class_ref, "getPowerSavingMode", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_getPowerSavingMode);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_getPowerSavingMode);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPowerSavingMode", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPowerSavingMode", "()V"));
 		}
 
 		static global::System.Delegate? GetGetPrintDensityHandler ()
@@ -958,10 +958,10 @@ namespace Com.Seltetec.Printer {
 			if (id_getPrintDensity == IntPtr.Zero)
 				id_getPrintDensity = JNIEnv.GetMethodID (class_ref, "getPrintDensity", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_getPrintDensity);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_getPrintDensity);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPrintDensity", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPrintDensity", "()V"));
 		}
 
 		static global::System.Delegate? GetGetPrintSpeedHandler ()
@@ -983,10 +983,10 @@ namespace Com.Seltetec.Printer {
 			if (id_getPrintSpeed == IntPtr.Zero)
 				id_getPrintSpeed = JNIEnv.GetMethodID (class_ref, "getPrintSpeed", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_getPrintSpeed);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_getPrintSpeed);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPrintSpeed", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPrintSpeed", "()V"));
 		}
 
 		static global::System.Delegate? GetGetPrinterId_IHandler ()
@@ -1010,10 +1010,10 @@ namespace Com.Seltetec.Printer {
 
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_getPrinterId_I, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_getPrinterId_I, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPrinterId", "(I)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPrinterId", "(I)V"), __args);
 		}
 
 		static global::System.Delegate? GetGetReceiveBufferDataSizeHandler ()
@@ -1035,10 +1035,10 @@ namespace Com.Seltetec.Printer {
 			if (id_getReceiveBufferDataSize == IntPtr.Zero)
 				id_getReceiveBufferDataSize = JNIEnv.GetMethodID (class_ref, "getReceiveBufferDataSize", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_getReceiveBufferDataSize);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_getReceiveBufferDataSize);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReceiveBufferDataSize", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReceiveBufferDataSize", "()V"));
 		}
 
 		static global::System.Delegate? GetGetSmartCardStatusHandler ()
@@ -1060,10 +1060,10 @@ namespace Com.Seltetec.Printer {
 			if (id_getSmartCardStatus == IntPtr.Zero)
 				id_getSmartCardStatus = JNIEnv.GetMethodID (class_ref, "getSmartCardStatus", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_getSmartCardStatus);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_getSmartCardStatus);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSmartCardStatus", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSmartCardStatus", "()V"));
 		}
 
 		static global::System.Delegate? GetGetStatusHandler ()
@@ -1085,10 +1085,10 @@ namespace Com.Seltetec.Printer {
 			if (id_getStatus == IntPtr.Zero)
 				id_getStatus = JNIEnv.GetMethodID (class_ref, "getStatus", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_getStatus);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_getStatus);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getStatus", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getStatus", "()V"));
 		}
 
 		static global::System.Delegate? GetGetTphThermistorStatusHandler ()
@@ -1110,10 +1110,10 @@ namespace Com.Seltetec.Printer {
 			if (id_getTphThermistorStatus == IntPtr.Zero)
 				id_getTphThermistorStatus = JNIEnv.GetMethodID (class_ref, "getTphThermistorStatus", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_getTphThermistorStatus);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_getTphThermistorStatus);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTphThermistorStatus", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTphThermistorStatus", "()V"));
 		}
 
 		static global::System.Delegate? GetInitializeHandler ()
@@ -1135,10 +1135,10 @@ namespace Com.Seltetec.Printer {
 			if (id_initialize == IntPtr.Zero)
 				id_initialize = JNIEnv.GetMethodID (class_ref, "initialize", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_initialize);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_initialize);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "initialize", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "initialize", "()V"));
 		}
 
 		static global::System.Delegate? GetKickOutDrawer_IHandler ()
@@ -1162,10 +1162,10 @@ namespace Com.Seltetec.Printer {
 
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_kickOutDrawer_I, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_kickOutDrawer_I, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "kickOutDrawer", "(I)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "kickOutDrawer", "(I)V"), __args);
 		}
 
 		static global::System.Delegate? GetLineFeed_IZHandler ()
@@ -1190,10 +1190,10 @@ namespace Com.Seltetec.Printer {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_lineFeed_IZ, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_lineFeed_IZ, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "lineFeed", "(IZ)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "lineFeed", "(IZ)V"), __args);
 		}
 
 		static global::System.Delegate? GetPowerDownSmartCardHandler ()
@@ -1215,10 +1215,10 @@ namespace Com.Seltetec.Printer {
 			if (id_powerDownSmartCard == IntPtr.Zero)
 				id_powerDownSmartCard = JNIEnv.GetMethodID (class_ref, "powerDownSmartCard", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_powerDownSmartCard);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_powerDownSmartCard);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "powerDownSmartCard", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "powerDownSmartCard", "()V"));
 		}
 
 		static global::System.Delegate? GetPowerUpSmartCardHandler ()
@@ -1240,10 +1240,10 @@ namespace Com.Seltetec.Printer {
 			if (id_powerUpSmartCard == IntPtr.Zero)
 				id_powerUpSmartCard = JNIEnv.GetMethodID (class_ref, "powerUpSmartCard", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_powerUpSmartCard);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_powerUpSmartCard);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "powerUpSmartCard", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "powerUpSmartCard", "()V"));
 		}
 
 		static global::System.Delegate? GetPrint1dBarcode_Ljava_lang_String_IIIIIZHandler ()
@@ -1275,10 +1275,10 @@ namespace Com.Seltetec.Printer {
 				__args [4] = new JValue (p4);
 				__args [5] = new JValue (p5);
 				__args [6] = new JValue (p6);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_print1dBarcode_Ljava_lang_String_IIIIIZ, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_print1dBarcode_Ljava_lang_String_IIIIIZ, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "print1dBarcode", "(Ljava/lang/String;IIIIIZ)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "print1dBarcode", "(Ljava/lang/String;IIIIIZ)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -1310,10 +1310,10 @@ namespace Com.Seltetec.Printer {
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (p4);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_printBitmap_Landroid_graphics_Bitmap_IIIZ, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_printBitmap_Landroid_graphics_Bitmap_IIIZ, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printBitmap", "(Landroid/graphics/Bitmap;IIIZ)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printBitmap", "(Landroid/graphics/Bitmap;IIIZ)V"), __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1347,10 +1347,10 @@ namespace Com.Seltetec.Printer {
 				__args [4] = new JValue (p4);
 				__args [5] = new JValue (p5);
 				__args [6] = new JValue (p6);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_printBitmap_Landroid_graphics_Bitmap_IIIZZZ, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_printBitmap_Landroid_graphics_Bitmap_IIIZZZ, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printBitmap", "(Landroid/graphics/Bitmap;IIIZZZ)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printBitmap", "(Landroid/graphics/Bitmap;IIIZZZ)V"), __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1385,10 +1385,10 @@ namespace Com.Seltetec.Printer {
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (p4);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_printBitmap_arrayBIIIZ, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_printBitmap_arrayBIIIZ, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printBitmap", "([BIIIZ)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printBitmap", "([BIIIZ)V"), __args);
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -1424,10 +1424,10 @@ namespace Com.Seltetec.Printer {
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (p4);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_printBitmap_Ljava_lang_String_IIIZ, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_printBitmap_Ljava_lang_String_IIIZ, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printBitmap", "(Ljava/lang/String;IIIZ)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printBitmap", "(Ljava/lang/String;IIIZ)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -1454,10 +1454,10 @@ namespace Com.Seltetec.Printer {
 
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPrintDensity_I, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setPrintDensity_I, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPrintDensity", "(I)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPrintDensity", "(I)V"), __args);
 		}
 
 		static global::System.Delegate? GetSetPrintDirection_IHandler ()
@@ -1481,10 +1481,10 @@ namespace Com.Seltetec.Printer {
 
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPrintDirection_I, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setPrintDirection_I, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPrintDirection", "(I)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPrintDirection", "(I)V"), __args);
 		}
 
 		static global::System.Delegate? GetSetPrintSpeed_IHandler ()
@@ -1508,10 +1508,10 @@ namespace Com.Seltetec.Printer {
 
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPrintSpeed_I, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setPrintSpeed_I, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPrintSpeed", "(I)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPrintSpeed", "(I)V"), __args);
 		}
 
 		static global::System.Delegate? GetSetReceiptModeHandler ()
@@ -1533,10 +1533,10 @@ namespace Com.Seltetec.Printer {
 			if (id_setReceiptMode == IntPtr.Zero)
 				id_setReceiptMode = JNIEnv.GetMethodID (class_ref, "setReceiptMode", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setReceiptMode);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setReceiptMode);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReceiptMode", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReceiptMode", "()V"));
 		}
 
 		static global::System.Delegate? GetSetSingleByteFont_IHandler ()
@@ -1560,10 +1560,10 @@ namespace Com.Seltetec.Printer {
 
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setSingleByteFont_I, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setSingleByteFont_I, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSingleByteFont", "(I)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSingleByteFont", "(I)V"), __args);
 		}
 
 		static global::System.Delegate? GetSetStandardModeHandler ()
@@ -1585,10 +1585,10 @@ namespace Com.Seltetec.Printer {
 			if (id_setStandardMode == IntPtr.Zero)
 				id_setStandardMode = JNIEnv.GetMethodID (class_ref, "setStandardMode", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStandardMode);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setStandardMode);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStandardMode", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStandardMode", "()V"));
 		}
 
 		static global::System.Delegate? GetShutDownHandler ()
@@ -1610,10 +1610,10 @@ namespace Com.Seltetec.Printer {
 			if (id_shutDown == IntPtr.Zero)
 				id_shutDown = JNIEnv.GetMethodID (class_ref, "shutDown", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_shutDown);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_shutDown);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shutDown", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shutDown", "()V"));
 		}
 
 		static global::System.Delegate? GetUpdateFirmware_Ljava_lang_String_Handler ()
@@ -1639,10 +1639,10 @@ namespace Com.Seltetec.Printer {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_updateFirmware_Ljava_lang_String_, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_updateFirmware_Ljava_lang_String_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateFirmware", "(Ljava/lang/String;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateFirmware", "(Ljava/lang/String;)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}

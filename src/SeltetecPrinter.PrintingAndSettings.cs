@@ -30,10 +30,10 @@ namespace Com.Seltetec.Printer {
 				// Java-side overrides run. For a managed subclass, the call is nonvirtual against
 				// ThresholdClass. A virtual call there would re-enter the managed override through
 				// the registered callback and could recurse without end.
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_printQrCode_Ljava_lang_String_IIIIZ, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_printQrCode_Ljava_lang_String_IIIIZ, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printQrCode", "(Ljava/lang/String;IIIIZ)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printQrCode", "(Ljava/lang/String;IIIIZ)V"), __args);
 			} finally {
 				// The local reference is deleted only after the Java call has returned. Deleting
 				// it earlier would hand Java a dangling string handle.
@@ -93,10 +93,10 @@ namespace Com.Seltetec.Printer {
 				__args [6] = new JValue (p6);
 				// This uses the same exact-type versus subclass dispatch rule as the other
 				// overloads.
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_printQrCode_Ljava_lang_String_IIIIIZ, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_printQrCode_Ljava_lang_String_IIIIIZ, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printQrCode", "(Ljava/lang/String;IIIIIZ)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printQrCode", "(Ljava/lang/String;IIIIIZ)V"), __args);
 			} finally {
 				// The string's local reference is released whether the Java call returns normally
 				// or throws.
@@ -137,10 +137,10 @@ namespace Com.Seltetec.Printer {
 			// to release.
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_printSelfTest_Z, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_printSelfTest_Z, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printSelfTest", "(Z)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printSelfTest", "(Z)V"), __args);
 		}
 
 		static global::System.Delegate? GetPrintText_Ljava_lang_String_IIIZHandler ()
@@ -176,10 +176,10 @@ namespace Com.Seltetec.Printer {
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (p4);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_printText_Ljava_lang_String_IIIZ, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_printText_Ljava_lang_String_IIIZ, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printText", "(Ljava/lang/String;IIIZ)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printText", "(Ljava/lang/String;IIIZ)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -225,10 +225,10 @@ namespace Com.Seltetec.Printer {
 				// freed.
 				__args [4] = new JValue (p4);
 				__args [5] = new JValue (p5);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_printText_Ljava_lang_String_IIILjava_util_Locale_Z, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_printText_Ljava_lang_String_IIILjava_util_Locale_Z, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printText", "(Ljava/lang/String;IIILjava/util/Locale;Z)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printText", "(Ljava/lang/String;IIILjava/util/Locale;Z)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				// This keeps the managed Locale reachable until the Java call has finished.
@@ -262,10 +262,10 @@ namespace Com.Seltetec.Printer {
 				id_removeAllNvImage = JNIEnv.GetMethodID (class_ref, "removeAllNvImage", "()V");
 
 			// With no arguments, the call overload that takes no argument array is used.
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeAllNvImage);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_removeAllNvImage);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeAllNvImage", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeAllNvImage", "()V"));
 		}
 
 		static global::System.Delegate? GetRemoveNvImage_IHandler ()
@@ -292,10 +292,10 @@ namespace Com.Seltetec.Printer {
 
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeNvImage_I, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_removeNvImage_I, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeNvImage", "(I)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeNvImage", "(I)V"), __args);
 		}
 
 		static global::System.Delegate? GetSelectSmartCard_IHandler ()
@@ -320,10 +320,10 @@ namespace Com.Seltetec.Printer {
 
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_selectSmartCard_I, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_selectSmartCard_I, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "selectSmartCard", "(I)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "selectSmartCard", "(I)V"), __args);
 		}
 
 		static global::System.Delegate? GetSetAbsolutePrintPosition_IHandler ()
@@ -348,10 +348,10 @@ namespace Com.Seltetec.Printer {
 
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setAbsolutePrintPosition_I, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setAbsolutePrintPosition_I, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAbsolutePrintPosition", "(I)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAbsolutePrintPosition", "(I)V"), __args);
 		}
 
 		static global::System.Delegate? GetSetAbsoluteVerticalPrintPosition_IHandler ()
@@ -376,10 +376,10 @@ namespace Com.Seltetec.Printer {
 
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setAbsoluteVerticalPrintPosition_I, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setAbsoluteVerticalPrintPosition_I, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAbsoluteVerticalPrintPosition", "(I)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAbsoluteVerticalPrintPosition", "(I)V"), __args);
 		}
 
 		static global::System.Delegate? GetSetBsCodePage_IHandler ()
@@ -404,10 +404,10 @@ namespace Com.Seltetec.Printer {
 
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBsCodePage_I, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setBsCodePage_I, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBsCodePage", "(I)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBsCodePage", "(I)V"), __args);
 		}
 
 		static global::System.Delegate? GetSetDoubleByteFont_IHandler ()
@@ -432,10 +432,10 @@ namespace Com.Seltetec.Printer {
 
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDoubleByteFont_I, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setDoubleByteFont_I, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDoubleByteFont", "(I)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDoubleByteFont", "(I)V"), __args);
 		}
 
 		static global::System.Delegate? GetSetLabelModeHandler ()
@@ -458,10 +458,10 @@ namespace Com.Seltetec.Printer {
 			if (id_setLabelMode == IntPtr.Zero)
 				id_setLabelMode = JNIEnv.GetMethodID (class_ref, "setLabelMode", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLabelMode);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setLabelMode);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabelMode", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabelMode", "()V"));
 		}
 
 		static global::System.Delegate? GetSetMsrReaderModeHandler ()
@@ -484,10 +484,10 @@ namespace Com.Seltetec.Printer {
 			if (id_setMsrReaderMode == IntPtr.Zero)
 				id_setMsrReaderMode = JNIEnv.GetMethodID (class_ref, "setMsrReaderMode", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMsrReaderMode);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setMsrReaderMode);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMsrReaderMode", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMsrReaderMode", "()V"));
 		}
 
 		static global::System.Delegate? GetSetPageModeHandler ()
@@ -510,10 +510,10 @@ namespace Com.Seltetec.Printer {
 			if (id_setPageMode == IntPtr.Zero)
 				id_setPageMode = JNIEnv.GetMethodID (class_ref, "setPageMode", "()V");
 
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPageMode);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setPageMode);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPageMode", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPageMode", "()V"));
 		}
 
 		static global::System.Delegate? GetSetPowerSavingMode_ZIHandler ()
@@ -542,10 +542,10 @@ namespace Com.Seltetec.Printer {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPowerSavingMode_ZI, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setPowerSavingMode_ZI, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPowerSavingMode", "(ZI)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPowerSavingMode", "(ZI)V"), __args);
 		}
 
 		static global::System.Delegate? GetSetPrintArea_IIIIHandler ()
@@ -577,10 +577,10 @@ namespace Com.Seltetec.Printer {
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPrintArea_IIII, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setPrintArea_IIII, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPrintArea", "(IIII)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPrintArea", "(IIII)V"), __args);
 		}
 
 		/// <summary>
@@ -612,10 +612,10 @@ namespace Com.Seltetec.Printer {
 
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPrintColor_I, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setPrintColor_I, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPrintColor", "(I)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPrintColor", "(I)V"), __args);
 		}
 	}
 }
