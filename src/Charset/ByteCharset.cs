@@ -90,8 +90,7 @@ namespace Com.Seltetec.Printer.Charset {
 		{
 			global::Com.Seltetec.Printer.Charset.ByteCharset __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Printer.Charset.ByteCharset> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Nio.Charset.Charset p0 = global::Java.Lang.Object.GetObject<global::Java.Nio.Charset.Charset> (native_p0, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Contains (p0);
-			return __ret;
+			return __this.Contains (p0);
 		}
 		#pragma warning restore 0169
 
