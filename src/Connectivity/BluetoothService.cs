@@ -11,9 +11,9 @@ namespace Com.Seltetec.Printer.Connectivity
     [Register("com/seltetec/printer/connectivity/BluetoothService", DoNotGenerateAcw = true)]
     public sealed class BluetoothService : ConnectivityService
     {
-        internal static IntPtr java_class_handle;
+        internal static new IntPtr java_class_handle;
 
-        internal static IntPtr class_ref
+        internal static new IntPtr class_ref
         {
             get { return JNIEnv.FindClass("com/seltetec/printer/connectivity/BluetoothService", ref java_class_handle); }
         }
@@ -39,9 +39,9 @@ namespace Com.Seltetec.Printer.Connectivity
         [Register("com/seltetec/printer/connectivity/BluetoothService$ConnectThread", DoNotGenerateAcw = true)]
         public new class ConnectThread : ConnectivityService.ConnectThread
         {
-            internal static IntPtr java_class_handle;
+            internal static new IntPtr java_class_handle;
 
-            internal static IntPtr class_ref
+            internal static new IntPtr class_ref
             {
                 get { return JNIEnv.FindClass("com/seltetec/printer/connectivity/BluetoothService$ConnectThread", ref java_class_handle); }
             }
@@ -72,9 +72,9 @@ namespace Com.Seltetec.Printer.Connectivity
         [Register("com/seltetec/printer/connectivity/BluetoothService$ConnectedThread", DoNotGenerateAcw = true)]
         public new class ConnectedThread : ConnectivityService.ConnectedThread
         {
-            internal static IntPtr java_class_handle;
+            internal static new IntPtr java_class_handle;
 
-            internal static IntPtr class_ref
+            internal static new IntPtr class_ref
             {
                 get { return JNIEnv.FindClass("com/seltetec/printer/connectivity/BluetoothService$ConnectedThread", ref java_class_handle); }
             }

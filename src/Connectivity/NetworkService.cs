@@ -39,7 +39,7 @@ namespace Com.Seltetec.Printer.Connectivity {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.seltetec.printer.connectivity']/class[@name='NetworkService.ConnectThread']"
 		[global::Android.Runtime.Register ("com/seltetec/printer/connectivity/NetworkService$ConnectThread", DoNotGenerateAcw=true)]
-		public partial class ConnectThread : global::Com.Seltetec.Printer.Connectivity.ConnectivityService.ConnectThread {
+		public new partial class ConnectThread : global::Com.Seltetec.Printer.Connectivity.ConnectivityService.ConnectThread {
 			/// <summary>
 			/// This mirrors the Java inheritance from ConnectivityService$ConnectThread, so the
 			/// wrapper fits where the base thread type is expected.
@@ -72,7 +72,7 @@ namespace Com.Seltetec.Printer.Connectivity {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.seltetec.printer.connectivity']/class[@name='NetworkService.ConnectedThread']"
 		[global::Android.Runtime.Register ("com/seltetec/printer/connectivity/NetworkService$ConnectedThread", DoNotGenerateAcw=true)]
-		public partial class ConnectedThread : global::Com.Seltetec.Printer.Connectivity.ConnectivityService.ConnectedThread {
+		public new partial class ConnectedThread : global::Com.Seltetec.Printer.Connectivity.ConnectivityService.ConnectedThread {
 			/// <summary>
 			/// This binds NetworkService$ConnectedThread, a subclass of
 			/// ConnectivityService$ConnectedThread.

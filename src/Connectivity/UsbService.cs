@@ -39,7 +39,7 @@ namespace Com.Seltetec.Printer.Connectivity {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.seltetec.printer.connectivity']/class[@name='UsbService.ConnectThread']"
 		[global::Android.Runtime.Register ("com/seltetec/printer/connectivity/UsbService$ConnectThread", DoNotGenerateAcw=true)]
-		public partial class ConnectThread : global::Com.Seltetec.Printer.Connectivity.ConnectivityService.ConnectThread {
+		public new partial class ConnectThread : global::Com.Seltetec.Printer.Connectivity.ConnectivityService.ConnectThread {
 			/// <summary>
 			/// This binds UsbService$ConnectThread and keeps the Java parent relation to
 			/// ConnectivityService$ConnectThread.
@@ -68,7 +68,7 @@ namespace Com.Seltetec.Printer.Connectivity {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.seltetec.printer.connectivity']/class[@name='UsbService.ConnectedThread']"
 		[global::Android.Runtime.Register ("com/seltetec/printer/connectivity/UsbService$ConnectedThread", DoNotGenerateAcw=true)]
-		public partial class ConnectedThread : global::Com.Seltetec.Printer.Connectivity.ConnectivityService.ConnectedThread {
+		public new partial class ConnectedThread : global::Com.Seltetec.Printer.Connectivity.ConnectivityService.ConnectedThread {
 			/// <summary>
 			/// This binds UsbService$ConnectedThread, a subclass of
 			/// ConnectivityService$ConnectedThread.
