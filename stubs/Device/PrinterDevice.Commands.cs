@@ -120,8 +120,7 @@ namespace Stubs.Device
 
         void Execute(CommandReader r)
         {
-            byte b = r.Byte();
-            switch (b)
+            switch (r.Byte())
             {
             case 0x1B:
                 switch (r.Byte())

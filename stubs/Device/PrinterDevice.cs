@@ -59,7 +59,7 @@ namespace Stubs.Device
         /// <summary>Every byte received so far, over every connection.</summary>
         public byte[] Received { get { lock (received) return received.ToArray(); } }
 
-        /// <summary>Waits until the bytes received end with, or contain, what is wanted.</summary>
+        /// <summary>Waits until the bytes received so far satisfy wanted; false if timeoutMs passes first.</summary>
         public bool WaitFor(Func<byte[], bool> wanted, int timeoutMs = 5000)
         {
             var end = DateTime.UtcNow.AddMilliseconds(timeoutMs);

@@ -91,8 +91,7 @@ namespace Stubs.Library
             {
                 while (src.HasRemaining)
                 {
-                    var c = src.Get();
-                    int b = charset.ByteOf(c);
+                    int b = charset.ByteOf(src.Get());
                     if (b < 0)
                     {
                         src.Position(src.Position() - 1);
