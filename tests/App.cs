@@ -61,7 +61,7 @@ sealed class App : Handler, System.IDisposable
         Assert.Equal(SeltetecPrinter.StateConnected, NextState());
     }
 
-    /// <summary>A printer connected over the network to a new device stand-in.</summary>
+    /// <summary>A new printer connected over the network to the given device stand-in.</summary>
     public SeltetecPrinter Connect(PrinterDevice device)
     {
         var printer = new SeltetecPrinter(Android.App.Application.Context, this, Looper);

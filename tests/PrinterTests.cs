@@ -88,7 +88,7 @@ public class PrinterTests : IDisposable
         printer.SetDoubleByteFont(DoubleByteFontShiftJis);
         printer.PrintDotMatrixText("あ", AlignmentRight, TextAttributeEmphasized, TextSizeVertical2, false);
         Received(B(0x1C, 0x26, 0x1F, 0x64, 127), B(0x1B, 0x61, 2, 0x1B, 0x21, 0x18, 0x82, 0xA0, 0x1B, 0x21, 0));
-        Assert.Equal((16, 127, true), (device.CodeTable, device.DoubleByteFont, device.DoubleByteMode));
+        Assert.Equal((CodePage1252Latin1, DoubleByteFontShiftJis, true), (device.CodeTable, device.DoubleByteFont, device.DoubleByteMode));
     }
 
     [Fact]
@@ -203,7 +203,7 @@ public class PrinterTests : IDisposable
         printer.ChangeOperatingMode(2);
         printer.SetStandardMode();
         Received(B(0x1B, 0x53));
-        Assert.Equal((false, true, 1, 2, 1), (device.PageMode, device.LabelMode, device.Calibrations, device.OperatingMode, device.Direction));
+        Assert.Equal((false, true, 1, 2, Direction90DegreeRotation), (device.PageMode, device.LabelMode, device.Calibrations, device.OperatingMode, device.Direction));
         printer.SetReceiptMode();
         Received(B(0x1F, 0x4D, 0));
         Assert.False(device.LabelMode);
@@ -316,7 +316,7 @@ public class PrinterTests : IDisposable
         Assert.Equal(SmartCardStatusCodeCardNotPresent, Read(ProcessSmartCardExchangeApdu));
         printer.PowerUpSmartCard();
         var powerUp = app.Next(MessageRead);
-        Assert.Equal((SmartCardStatusCodeCommandSuccessful, 49), (powerUp.Arg2, device.SmartCardSlot));
+        Assert.Equal((SmartCardStatusCodeCommandSuccessful, SmartCardSelectSam1), (powerUp.Arg2, device.SmartCardSlot));
         Assert.Equal(B(0x3B, 0x00), (byte[])powerUp.Obj);
         printer.GetSmartCardStatus();
         int status = Read(ProcessSmartCardStatus);
